@@ -219,17 +219,7 @@ namespace prism_stats
             // the option array so later runs use it.
             if (txt_output_stats.Text.Contains("~"))
             {
-                string txtpath = f.DirectoryName;
-                // For a drive root such as "D:\", the directory name already ends in a backslash,
-                // so "output" is appended directly; otherwise a separator is added first.
-                if (txtpath.Length <= 3)
-                {
-                    txtpath += "output";
-                }
-                else
-                {
-                    txtpath += "\\output";
-                }
+                string txtpath = Path.Combine(f.DirectoryName, "output");
 
                 txt_output_stats.Text = txtpath;
 
@@ -321,8 +311,8 @@ namespace prism_stats
             FileInfo exeName = new FileInfo(exePath);
             string exeDirectory = exeName.DirectoryName;
             executablePath = exeDirectory;
-            // A drive root comes back as three characters, such as "C:\"; dropping the backslash
-            // gives "C:", so the "\\filepath.txt" join below does not produce a double separator.
+            // A drive root comes back as three characters, such as "C:\"; the backslash is dropped,
+            // giving "C:".
             if (executablePath.Length == 3)
             {
                 executablePath = executablePath.Remove(2, 1);
@@ -330,7 +320,7 @@ namespace prism_stats
 
             // The list of chosen files is written here on each Go and read by the calculator
             // through the first argument.
-            txtFilesForComputation = executablePath + "\\filepath.txt";
+            txtFilesForComputation = Path.Combine(executablePath, "filepath.txt");
 			formWidth = this.Width;
 
 			// add drop down items.
