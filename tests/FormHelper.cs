@@ -66,6 +66,14 @@ namespace prism_stats.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
+        // Checks or unchecks an item as a click does: the check changes, then the selection.
+        public static void ClickItem(this CheckedListBox list, int index)
+        {
+            list.SetItemChecked(index, !list.GetItemChecked(index));
+            list.SelectedIndex = -1;
+            list.SelectedIndex = index;
+        }
+
         // Lists folder in the source list and selects the entries named.
         public static void Select(this Form1 form, string folder, params string[] names)
         {

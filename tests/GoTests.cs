@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -30,6 +33,32 @@ namespace prism_stats.Tests
             }
             Assert.Equal(new[] { "ncols 2", "nrows 2", "xllcorner 0", "yllcorner 0", "cellsize 1",
                 "NODATA_value -9999", "2 3", "4 -9999" }, File.ReadAllLines(average));
+        }
+
+        // Checks the item of the tab's list, fills the box and clicks Go; returns the messages.
+        static List<string> Go(string list, int item, string box, string text, Action<Form1> check)
+        {
+            using (Form1 form = FormHelper.Start())
+            {
+                form.Get<CheckedListBox>(list).ClickItem(item);
+                form.Get<TextBox>(box).Text = text;
+                FormHelper.Wait(() => form.Get<Button>("btn_go").Enabled);
+                List<string> shown = FormHelper.CloseMessageBoxes(() => form.Get<Button>("btn_go").PerformClick());
+                Assert.False(form.Get<bool>("b_go_pressed"));
+                check(form);
+                return shown;
+            }
+        }
+
+        [Fact]
+        public void GoRefusesABlankOperandADivisionByZeroAndAMissingShapefile()
+        {
+            Assert.Equal(new[] { "Error: Please enter a value into the red box(es)." },
+                Go("lstvw_operations", 0, "txt_add", "", form => Assert.Equal(Color.Red, form.Get<TextBox>("txt_add").BackColor)));
+            Assert.Equal(new[] { "Error: Division by zero is not allowed", "Error: Please enter a value into the red box(es)." },
+                Go("lstvw_operations", 4, "txt_divide", "0", form => Assert.Equal(Color.Red, form.Get<TextBox>("txt_divide").BackColor)));
+            Assert.Equal(new[] { "Error: Select a path in the Source shapefile text box" },
+                Go("lstvw_extract", 0, "txt_src_shapefile", "", form => Assert.Equal(2, form.Get<TabControl>("tab_func").SelectedIndex)));
         }
     }
 }
