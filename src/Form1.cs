@@ -1203,7 +1203,7 @@ namespace prism_stats
 		private void prismStatsHelpToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			string helpPath = System.Windows.Forms.Application.StartupPath;
-			helpPath += "\\help\\intro.html";
+			helpPath = Path.Combine(helpPath, "help", "intro.html");
 			System.Diagnostics.Process infoStart = new System.Diagnostics.Process();
 			infoStart.StartInfo.FileName = "iexplore.exe";
 			infoStart.StartInfo.Arguments = helpPath;
@@ -2193,7 +2193,7 @@ StringBuilder shortPath,
             string str;
             str = iniArray[(int)iniFile.OUTPUT_DIR].ToString();
             ProcessStartInfo p
-                = new ProcessStartInfo("explorer.exe ", str);
+                = new ProcessStartInfo("explorer.exe", str);
 
             Process.Start(p);   
         }
