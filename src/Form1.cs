@@ -552,7 +552,7 @@ namespace prism_stats
 
 
 			// A directory is opened directly. For a file, the last path segment is dropped so the
-			// listing refreshes its parent folder, keeping the trailing backslash.
+			// listing refreshes its parent folder, keeping the trailing separator.
 			if (System.IO.Directory.Exists(gbl_Path))
 			{
 				btn_upDir.Enabled = true;
@@ -561,12 +561,12 @@ namespace prism_stats
 			{
 				int i;
 				string tempStr = String.Empty;
-				tempArray = gbl_Path.Split('\\');
+				tempArray = gbl_Path.Split(Path.DirectorySeparatorChar);
 				
 				for (i = 0; i < tempArray.Length - 1; i++)
 				{
 					tempStr += tempArray[i];
-					tempStr += "\\";
+					tempStr += Path.DirectorySeparatorChar;
 				}
 				gbl_Path = tempStr;
 			}
@@ -1005,26 +1005,26 @@ namespace prism_stats
 			string[] tempArray;
 			string tempPath;
 
-			slash.SetValue('\\',0);
+			slash.SetValue(Path.DirectorySeparatorChar,0);
 			tempPath = string.Empty;
 
 			btn_upDir.Enabled = true;
 			pathLen = gbl_Path.Length;
 	
-			// Rebuilds the path from all segments but the last. When only "X:" remains, the
-			// backslash is restored and the up button is disabled because the root has been
-			// reached.
+			// Rebuilds the path from all segments but the last. When nothing is left before the
+			// last segment, such as "X:" or the empty part before a leading "/", the separator is
+			// restored and the up button is disabled because the root has been reached.
 			tempArray = gbl_Path.Split(slash);
 			arrayLen = tempArray.Length;
 			tempPath = tempArray[0];
 			if (arrayLen > 1)
 			{
 				for(j=1; j<arrayLen-1; j++)
-					tempPath = tempPath + '\\' + tempArray[j];
+					tempPath = tempPath + Path.DirectorySeparatorChar + tempArray[j];
 			}
-			if (tempPath.Length == 2)
+			if (arrayLen <= 2)
 			{
-				tempPath += "\\";
+				tempPath += Path.DirectorySeparatorChar;
 				btn_upDir.Enabled = false;
 			}
 			gbl_Path = tempPath;
@@ -1634,12 +1634,12 @@ namespace prism_stats
             if (pnl_bypts.Visible == true)
             {
                 this.pnl_bypts.Visible = false;
-                btn_bypts.Image = System.Drawing.Image.FromFile(executablePath + "\\down_arrow.gif");
+                btn_bypts.Image = System.Drawing.Image.FromFile(Path.Combine(executablePath, "down_arrow.gif"));
             }
             else if(pnl_bypts.Visible == false)
             {
                 this.pnl_bypts.Visible = true;
-                btn_bypts.Image = System.Drawing.Image.FromFile(executablePath + "\\up_arrow2.gif");
+                btn_bypts.Image = System.Drawing.Image.FromFile(Path.Combine(executablePath, "up_arrow2.gif"));
             }
         }
 
@@ -1864,7 +1864,7 @@ namespace prism_stats
                 this.pnl_options.Left = this.tab_func.Left - 15;
 
                 string temppath = System.AppDomain.CurrentDomain.BaseDirectory.ToString();
-                temppath += "\\left_arrow.gif";
+                temppath = Path.Combine(temppath, "left_arrow.gif");
                 this.btn_right_options.Image = System.Drawing.Image.FromFile(temppath);
                 switch_button_arrow = true;
             }
@@ -1874,7 +1874,7 @@ namespace prism_stats
                 this.pnl_options.Left = this.tab_func.Left - 62;
                 this.pnl_options.BringToFront();
                 string temppath = System.AppDomain.CurrentDomain.BaseDirectory.ToString();
-                temppath += "\\right_arrow.gif";
+                temppath = Path.Combine(temppath, "right_arrow.gif");
                 this.btn_right_options.Image = System.Drawing.Image.FromFile(temppath);
                 this.switch_button_arrow = false;
             }
