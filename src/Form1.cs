@@ -364,13 +364,14 @@ namespace prism_stats
         private void FolderList_KeyDown(object sender, KeyEventArgs e)
         {
 
-            // Key code 13 is Enter and opens the selection; 68 with Ctrl is Ctrl+D, which adds the
-            // selection, matching the menu text.
+            // Key code 13 is Enter and opens the selection; D with Ctrl is Ctrl+D, which adds the
+            // selection, matching the menu text. Mono's KeyValue carries the modifiers, so the
+            // key is read from KeyCode.
             if (e.KeyValue == 13)
             {
                  FolderList_DoubleClick(sender, e);
             }
-            if (e.KeyValue == 68 && e.Control)
+            if (e.KeyCode == Keys.D && e.Control)
             {
 
                 btn_addFile_Click(sender, e);
@@ -381,9 +382,8 @@ namespace prism_stats
         // if {ctrl + r} is pressed, the selected file is removed
         private void AddFolderList_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key code 82 with Ctrl is Ctrl+R, which removes the selection, matching the menu
-            // text.
-            if (e.KeyValue == 82 && e.Control)
+            // R with Ctrl is Ctrl+R, which removes the selection, matching the menu text.
+            if (e.KeyCode == Keys.R && e.Control)
             {
                 btn_removeFile_Click(sender, e);
             }
@@ -1644,13 +1644,13 @@ namespace prism_stats
         }
 
         /// <summary>
-        /// The timer keeps control state in step with the checkboxes: it enables Go, shows the
-        /// shapefile panel, renumbers operations, shows the Delta labels, and polls the calculator
+        /// The timer keeps control state in step with the checkboxes: it enables Go when a target
+        /// file is listed, shows the shapefile panel, renumbers operations, shows the Delta labels, and polls the calculator
         /// while a run is in progress.
         /// </summary>
         private void timer1_Tick(object sender, System.EventArgs e)
         {
-            if (areListBoxesChecked() == false)
+            if (areListBoxesChecked() == false || AddFolderList.Items.Count == 0)
             {
                 this.btn_go.Enabled = false;
             }

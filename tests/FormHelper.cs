@@ -74,16 +74,46 @@ namespace prism_stats.Tests
             list.SelectedIndex = index;
         }
 
+        // The folders, then the files, of folder, as the source list shows them.
+        public static string[] Entries(string folder)
+        {
+            return Directory.GetDirectories(folder).Concat(Directory.GetFiles(folder)).ToArray();
+        }
+
+        // Selects the entries named, and only them.
+        public static void Pick(this ListView list, params string[] names)
+        {
+            foreach (ListViewItem item in list.Items)
+                item.Selected = names.Contains(Path.GetFileName(item.Text));
+        }
+
         // Lists folder in the source list and selects the entries named.
         public static void Select(this Form1 form, string folder, params string[] names)
         {
             form.Set("gbl_Path", folder);
             form.Call("UpdateDirectory");
-            foreach (ListViewItem item in form.Get<ListView>("FolderList").Items)
-                item.Selected = names.Contains(Path.GetFileName(item.Text));
+            form.Get<ListView>("FolderList").Pick(names);
         }
 
-        // Runs action, closing each message box it shows; returns their captions and texts.
+        // Writes the files named in a new folder and moves them to the target list.
+        public static string AddTargets(this Form1 form, params string[] names)
+        {
+            string folder = TempFolder();
+            foreach (string name in names)
+                File.WriteAllText(Path.Combine(folder, name), "");
+            form.Select(folder, names);
+            form.Get<Button>("btn_addFile").PerformClick();
+            return folder;
+        }
+
+        // Presses keys on control as the keyboard does.
+        public static void Press(this Control control, Keys keys)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new KeyEventArgs(keys) });
+        }
+
+        // Runs action, answering OK to each message box it shows; returns their captions and texts.
         public static List<string> CloseMessageBoxes(Action action)
         {
             List<string> shown = new List<string>();
@@ -98,7 +128,7 @@ namespace prism_stats.Tests
                         if (text != null && open.Visible)
                         {
                             shown.Add(open.Text + ": " + text.GetValue(open));
-                            open.Close();
+                            open.DialogResult = DialogResult.OK;
                         }
                     }
                 };

@@ -40,6 +40,7 @@ namespace prism_stats.Tests
         {
             using (Form1 form = FormHelper.Start())
             {
+                form.AddTargets("a.asc");
                 form.Get<CheckedListBox>(list).ClickItem(item);
                 form.Get<TextBox>(box).Text = text;
                 FormHelper.Wait(() => form.Get<Button>("btn_go").Enabled);

@@ -7,11 +7,6 @@ namespace prism_stats.Tests
 {
     public class PathTests
     {
-        static string[] Entries(string folder)
-        {
-            return Directory.GetDirectories(folder).Concat(Directory.GetFiles(folder)).ToArray();
-        }
-
         [Fact]
         public void UpGoesBackOneFolderAndStopsAtTheRoot()
         {
@@ -22,14 +17,14 @@ namespace prism_stats.Tests
                 form.Select(a, "b");
                 form.Call("FolderList_DoubleClick");
                 form.Get<Button>("btn_upDir").PerformClick();
-                Assert.Equal(Entries(a), form.Get<ListView>("FolderList").Items());
+                Assert.Equal(FormHelper.Entries(a), form.Get<ListView>("FolderList").Items());
 
                 string top = Directory.GetDirectories("/").First();
                 form.Select("/", Path.GetFileName(top));
                 form.Call("FolderList_DoubleClick");
                 Assert.True(form.Get<Button>("btn_upDir").Enabled);
                 form.Get<Button>("btn_upDir").PerformClick();
-                Assert.Equal(Entries("/"), form.Get<ListView>("FolderList").Items());
+                Assert.Equal(FormHelper.Entries("/"), form.Get<ListView>("FolderList").Items());
                 Assert.False(form.Get<Button>("btn_upDir").Enabled);
             }
         }
@@ -44,19 +39,16 @@ namespace prism_stats.Tests
                 form.Select(folder, "f.asc");
                 File.WriteAllText(Path.Combine(folder, "g.asc"), "");
                 form.Call("FolderList_DoubleClick");
-                Assert.Equal(Entries(folder), form.Get<ListView>("FolderList").Items());
+                Assert.Equal(FormHelper.Entries(folder), form.Get<ListView>("FolderList").Items());
             }
         }
 
         [Fact]
         public void ArrowsToggleTheShapefilePanelAndTheOptionsStrip()
         {
-            string folder = FormHelper.TempFolder();
-            File.WriteAllText(Path.Combine(folder, "f.asc"), "");
             using (Form1 form = FormHelper.Start())
             {
-                form.Select(folder, "f.asc");
-                form.Get<Button>("btn_addFile").PerformClick();
+                form.AddTargets("f.asc");
                 form.Get<TabControl>("tab_func").SelectedIndex = 2;
                 form.Get<CheckedListBox>("lstvw_extract").ClickItem(0);
                 Button arrow = form.Get<Button>("btn_bypts");
