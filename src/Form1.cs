@@ -1645,8 +1645,8 @@ namespace prism_stats
 
         /// <summary>
         /// The timer keeps control state in step with the checkboxes: it enables Go when a target
-        /// file is listed, shows the shapefile panel, renumbers operations, shows the Delta labels, and polls the calculator
-        /// while a run is in progress.
+        /// file is listed, shows the shapefile panel, renumbers operations, shows the Delta labels,
+        /// and polls the calculator while a run is in progress.
         /// </summary>
         private void timer1_Tick(object sender, System.EventArgs e)
         {
