@@ -167,8 +167,9 @@ namespace prism_stats.console
                     AddOperation(ops, op[0], v => f(v, operand));
                 }
             }
+            ops.Sort((a, b) => a.Key.CompareTo(b.Key));
             Func<Grid, Grid> apply = g => Grid.Combine(new List<Grid> { g },
-                v => ops.OrderBy(o => o.Key).Aggregate(v[0], (value, o) => o.Value(value)));
+                v => ops.Aggregate(v[0], (value, o) => o.Value(value)));
 
             List<Grid> grids = paths.Select(Grid.Read).ToList();
             if (tsd == "source" && ops.Count > 0)
