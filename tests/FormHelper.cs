@@ -38,8 +38,8 @@ namespace prism_stats.Tests
 
         public static void Call(this Form1 form, string method)
         {
-            typeof(Form1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, method == "UpdateDirectory" ? null : new object[] { form, EventArgs.Empty });
+            MethodInfo m = typeof(Form1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { form, EventArgs.Empty });
         }
 
         // Lets the form's timer and events run until done() holds, for at most 30 seconds.

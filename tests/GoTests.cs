@@ -9,23 +9,22 @@ namespace prism_stats.Tests
 {
     public class GoTests
     {
-        static string WriteGrid(string folder, string name, string rows)
+        static void WriteGrid(string folder, string name, string rows)
         {
             File.WriteAllText(Path.Combine(folder, name), "ncols 2\nnrows 2\nxllcorner 0\nyllcorner 0\n"
                 + "cellsize 1\nNODATA_value -9999\n" + rows);
-            return name;
         }
 
         [Fact]
         public void GoWritesTheAverageOfTheTargetGrids()
         {
-            string folder = FormHelper.TempFolder();
             string average = Path.Combine(FormHelper.ExeFolder, "output", "average.asc");
             File.Delete(average);
             using (Form1 form = FormHelper.Start())
             {
-                form.Select(folder, WriteGrid(folder, "a.asc", "1 2\n3 4\n"), WriteGrid(folder, "b.asc", "3 4\n5 -9999\n"));
-                form.Get<Button>("btn_addFile").PerformClick();
+                string folder = form.AddTargets("a.asc", "b.asc");
+                WriteGrid(folder, "a.asc", "1 2\n3 4\n");
+                WriteGrid(folder, "b.asc", "3 4\n5 -9999\n");
                 form.Get<CheckedListBox>("lstvw_stats").SetItemChecked(0, true);
                 FormHelper.Wait(() => form.Get<Button>("btn_go").Enabled);
                 form.Get<Button>("btn_go").PerformClick();
