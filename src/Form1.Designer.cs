@@ -860,7 +860,7 @@ namespace prism_stats
             this.propgrid_ini.Size = new System.Drawing.Size(227, 169);
             this.propgrid_ini.TabIndex = 2;
             this.propgrid_ini.ToolbarVisible = false;
-            this.propgrid_ini.Click += new System.EventHandler(this.propgrid_ini_Click);
+            this.propgrid_ini.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.propgrid_ini_Click);
             // 
             // label7
             // 
@@ -923,7 +923,7 @@ namespace prism_stats
             this.txt_index.Name = "txt_index";
             this.txt_index.Size = new System.Drawing.Size(32, 20);
             this.txt_index.TabIndex = 12;
-            this.txt_index.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.txt_index_MaskInputRejected);
+            this.txt_index.TextChanged += new System.EventHandler(this.txt_index_MaskInputRejected);
             // 
             // label9
             // 
@@ -941,7 +941,7 @@ namespace prism_stats
             this.txt_fp.Name = "txt_fp";
             this.txt_fp.Size = new System.Drawing.Size(20, 20);
             this.txt_fp.TabIndex = 13;
-            this.txt_fp.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.txt_fp_MaskInputRejected);
+            this.txt_fp.TextChanged += new System.EventHandler(this.txt_fp_MaskInputRejected);
             // 
             // label8
             // 

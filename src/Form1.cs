@@ -2101,12 +2101,12 @@ namespace prism_stats
             isDirty = true;
         }
 
-        private void txt_index_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        private void txt_index_MaskInputRejected(object sender, System.EventArgs e)
         {
             isDirty = true;
         }
 
-        private void txt_fp_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        private void txt_fp_MaskInputRejected(object sender, System.EventArgs e)
         {
             isDirty = true;
         }

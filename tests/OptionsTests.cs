@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,10 +36,16 @@ namespace prism_stats.Tests
             return (string)Average(form, out names).GetValue(names);
         }
 
+        // Sets the name as an edit in the grid does, which raises the grid's value-changed event.
         static void SetAverage(Form1 form, string name)
         {
             object names;
-            Average(form, out names).SetValue(names, name);
+            PropertyDescriptor average = Average(form, out names);
+            object old = average.GetValue(names);
+            average.SetValue(names, name);
+            PropertyGrid grid = form.Get<PropertyGrid>("propgrid_ini");
+            typeof(PropertyGrid).GetMethod("OnPropertyValueChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new PropertyValueChangedEventArgs(grid.SelectedGridItem, old) });
         }
 
         [Fact]
@@ -88,13 +95,18 @@ namespace prism_stats.Tests
         {
             using (Form1 form = Open())
             {
+                string xml = Path.Combine(FormHelper.ExeFolder, "gridcalc.xml");
                 SetAverage(form, "mean.asc");
                 form.Get<Button>("btn_close").PerformClick();
+                // An edit of the index alone, then of a name alone, is saved too.
+                form.Get<ToolStripMenuItem>("statisticsToolStripMenuItem").PerformClick();
+                form.Get<MaskedTextBox>("txt_index").Text = "2";
+                form.Get<Button>("btn_close").PerformClick();
+                Assert.Contains("<Index>2</Index>", File.ReadAllText(xml));
                 form.Get<ToolStripMenuItem>("statisticsToolStripMenuItem").PerformClick();
                 SetAverage(form, "second.asc");
-                form.Get<TextBox>("txt_output_stats").Text = FormHelper.TempFolder();
                 form.Get<Button>("btn_close").PerformClick();
-                Assert.Contains("<Average>second.asc</Average>", File.ReadAllText(Path.Combine(FormHelper.ExeFolder, "gridcalc.xml")));
+                Assert.Contains("<Average>second.asc</Average>", File.ReadAllText(xml));
                 Assert.Contains("<Average>mean.asc</Average>", File.ReadAllText(Path.Combine(FormHelper.ExeFolder, "gridcalc.prv")));
 
                 ComboBox restore = form.Get<ComboBox>("cmb_restore_options");
