@@ -826,6 +826,7 @@ namespace prism_stats
             this.btn_options_help.TabIndex = 14;
             this.btn_options_help.Text = "&Help";
             this.btn_options_help.UseVisualStyleBackColor = true;
+            this.btn_options_help.Click += new System.EventHandler(this.prismStatsHelpToolStripMenuItem_Click);
             // 
             // tab_options
             // 

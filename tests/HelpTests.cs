@@ -23,11 +23,21 @@ namespace prism_stats.Tests
         {
             string record = Record("iexplore.exe");
             using (Form1 form = FormHelper.Start())
-                form.Get<ToolStripMenuItem>("prismStatsHelpToolStripMenuItem").PerformClick();
-            FormHelper.Wait(() => File.Exists(record) && File.ReadAllText(record).Length > 0);
-            string page = File.ReadAllText(record).Trim();
-            Assert.Equal(Path.Combine(FormHelper.ExeFolder, "help", "intro.html"), page);
-            Assert.True(File.Exists(page));
+            {
+                // Help > GridCalc Help, then the Help button of the options panel.
+                foreach (Action help in new Action[] {
+                    () => form.Get<ToolStripMenuItem>("prismStatsHelpToolStripMenuItem").PerformClick(),
+                    () => { form.Get<ToolStripMenuItem>("statisticsToolStripMenuItem").PerformClick();
+                            form.Get<Button>("btn_options_help").PerformClick(); } })
+                {
+                    File.Delete(record);
+                    help();
+                    FormHelper.Wait(() => File.Exists(record) && File.ReadAllText(record).Length > 0);
+                    string page = File.ReadAllText(record).Trim();
+                    Assert.Equal(Path.Combine(FormHelper.ExeFolder, "help", "intro.html"), page);
+                    Assert.True(File.Exists(page));
+                }
+            }
         }
 
         [Fact]
