@@ -2145,8 +2145,8 @@ namespace prism_stats
         }
 
         /// <summary>
-        /// The first three characters of the chosen folder, such as "E:\", are shown as the drive,
-        /// then the folder itself is listed.
+        /// The root of the chosen folder, such as "E:\", is shown as the drive, then the folder
+        /// itself is listed.
         /// </summary>
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -2154,7 +2154,7 @@ namespace prism_stats
             {
                 gbl_Path = menuOpenBrowserDialog.SelectedPath;
                 string tempPath = gbl_Path;
-                tempPath = tempPath.Substring(0, 3);
+                tempPath = Path.GetPathRoot(tempPath);
                 this.DriveList.Text = tempPath;
                 gbl_Path = menuOpenBrowserDialog.SelectedPath;
                 UpdateDirectory();
