@@ -29,28 +29,49 @@ namespace prism_stats
             // This first Read is not stored, so the first node never enters the array.
             reader.Read();
             int i = 0;
-            while (reader.Read())
+            // Closed even when reading throws, so the settings file is not left locked.
+            try
             {
-                reader.MoveToElement();
-                nodeType = reader.NodeType;
-                XMLName = reader.Name.ToString(); // element name
-                XMLValue = reader.Value.ToString();  // ini field value, ... "Text"
-
-                // Whitespace nodes are dropped, so writeXML sees no layout and adds its own line
-                // breaks.
-                if (nodeType != XmlNodeType.Whitespace)
+                while (reader.Read())
                 {
-                    // Each kept node takes three slots: kind name, node name, value. The array
-                    // holds 400 slots, so at most 133 nodes fit.
-                    iniArray[i] = nodeType.ToString();
-                    i++;
-                    iniArray[i] = XMLName;
-                    i++;
-                    iniArray[i] = XMLValue;
-                    i++;
+                    reader.MoveToElement();
+                    nodeType = reader.NodeType;
+                    XMLName = reader.Name.ToString(); // element name
+                    XMLValue = reader.Value.ToString();  // ini field value, ... "Text"
+
+                    // Whitespace nodes are dropped, so writeXML sees no layout and adds its own line
+                    // breaks.
+                    if (nodeType != XmlNodeType.Whitespace)
+                    {
+                        // Each kept node takes three slots: kind name, node name, value. The array
+                        // starts with 400 slots and doubles when a node, with what an empty element
+                        // adds, might not fit.
+                        if (i + 9 > iniArray.Length)
+                            Array.Resize(ref iniArray, iniArray.Length * 2);
+                        // An element with no text, <X></X> or <X/>, gets an empty Text node, and
+                        // <X/> its end tag, so each value keeps its slot and every tag is closed.
+                        if (nodeType == XmlNodeType.EndElement && i >= 3 && iniArray[i - 3] == "Element")
+                        {
+                            iniArray[i++] = "Text"; iniArray[i++] = ""; iniArray[i++] = "";
+                        }
+                        iniArray[i] = nodeType.ToString();
+                        i++;
+                        iniArray[i] = XMLName;
+                        i++;
+                        iniArray[i] = XMLValue;
+                        i++;
+                        if (reader.IsEmptyElement)
+                        {
+                            iniArray[i++] = "Text"; iniArray[i++] = ""; iniArray[i++] = "";
+                            iniArray[i++] = "EndElement"; iniArray[i++] = XMLName; iniArray[i++] = "";
+                        }
+                    }
                 }
             }
-            reader.Close();
+            finally
+            {
+                reader.Close();
+            }
         }
         public void writeXML(String fileName)
         {
@@ -66,12 +87,12 @@ namespace prism_stats
                 {
                     tw.Write("<" + iniArray[++i] + ">"); // write a <  > - element tagged pair
                 }
-                else if (iniArray[i] == "Text") // it's a text string - write the raw string
+                else if (iniArray[i] == "Text") // it's a text string - write it with & < > " ' escaped
                 {
                     // Skips the empty name of a Text node to reach its value.
                     i++;
                     String val = iniArray[++i] ;
-                    tw.Write(val);
+                    tw.Write(System.Security.SecurityElement.Escape(val));
                 }
                 else if (iniArray[i] == "EndElement") // it's an end tag
                 {

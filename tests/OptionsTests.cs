@@ -104,9 +104,9 @@ namespace prism_stats.Tests
                 form.Get<Button>("btn_close").PerformClick();
                 Assert.Contains("<Index>2</Index>", File.ReadAllText(xml));
                 form.Get<ToolStripMenuItem>("statisticsToolStripMenuItem").PerformClick();
-                SetAverage(form, "second.asc");
+                SetAverage(form, "R&D.asc");
                 form.Get<Button>("btn_close").PerformClick();
-                Assert.Contains("<Average>second.asc</Average>", File.ReadAllText(xml));
+                Assert.Contains("<Average>R&amp;D.asc</Average>", File.ReadAllText(xml));
                 Assert.Contains("<Average>mean.asc</Average>", File.ReadAllText(Path.Combine(FormHelper.ExeFolder, "gridcalc.prv")));
 
                 ComboBox restore = form.Get<ComboBox>("cmb_restore_options");
@@ -115,7 +115,13 @@ namespace prism_stats.Tests
                 restore.SelectedItem = "Previous ";
                 Assert.Equal("mean.asc", Average(form));
                 restore.SelectedItem = "Current ";
-                Assert.Equal("second.asc", Average(form));
+                Assert.Equal("R&D.asc", Average(form));
+
+                // A blank name leaves the names after it in their places.
+                form.Get<ToolStripMenuItem>("statisticsToolStripMenuItem").PerformClick();
+                SetAverage(form, "");
+                form.Get<Button>("btn_close").PerformClick();
+                Assert.Equal("delta.asc", form.Get<string[]>("iniArray")[26]);
             }
         }
     }
