@@ -539,6 +539,9 @@ namespace prism_stats
 		private void FolderList_DoubleClick(object s, System.EventArgs e)
 		{
 			int folderCount = FolderList.Items.Count;
+			// An empty folder lists nothing to open.
+			if (folderCount == 0)
+				return;
 			string[] tempArray;
             int f = 0;
             // Walking from the end leaves f at the lowest selected index; with nothing selected f
@@ -885,7 +888,8 @@ namespace prism_stats
 			// Builds the single argument string for the console calculator. Each setting travels
 			// as a three-letter tag glued to its value with no separator (for example " min"
 			// followed by the minimum file name), so values must not contain spaces; the file list
-			// path and output directory have their spaces swapped for "*" for that reason. The two
+			// path and output directory have their spaces swapped for "*" for that reason, and the
+			// shapefile token is quoted whole. The two
 			// temperature flags go as "True_" or "False_" followed by their order label, and the
 			// four arithmetic operations as order label, "_", then operand. With three files and
 			// only Average checked, the tail reads " cnt3".
@@ -904,7 +908,7 @@ namespace prism_stats
                             + " sub" + txtsubtract.Text + "_" + txt_subtract.Text
                             + " div" + txtdivide.Text + "_" + txt_divide.Text 
                             + " mul" + txtmultiply.Text + "_" + txt_mult.Text
-                            + " shp"+txt_src_shapefile.Text+" cnt" + AddFolderList.Items.Count;
+                            + " \"shp"+txt_src_shapefile.Text+"\" cnt" + AddFolderList.Items.Count;
 
             ProcessStartInfo psi = new ProcessStartInfo(stconsoleApp, stcompareImgsList);
             psi.WindowStyle = ProcessWindowStyle.Hidden;
@@ -1060,7 +1064,7 @@ namespace prism_stats
 				formWidth = cntrl.Size.Width;
 				// The base size of 750 gives both lists 23% of the width; at other widths the
 				// target list takes 30% and the source list is scaled from the current width.
-				if (System.Windows.Forms.Form.ActiveForm.Width == 750)
+				if (this.Width == 750)
 				{
 					AddFolderList.Width 	= (int)((float)formWidth * 0.23);
 					FolderList.Width = (int)((float)formWidth * 0.23);
@@ -1071,11 +1075,11 @@ namespace prism_stats
 				else
 				{
 					AddFolderList.Width		= (int)((float)formWidth * 0.30);
-					if (System.Windows.Forms.Form.ActiveForm.Width > 870)
-						FolderList.Width = (int)((float)formWidth * 0.30 * (.86 + ((870 - System.Windows.Forms.Form.ActiveForm.Width)/-270 * .24)));
+					if (this.Width > 870)
+						FolderList.Width = (int)((float)formWidth * 0.30 * (.86 + ((870 - this.Width)/-270.0 * .24)));
 					else
 					{
-						FolderList.Width = (int)((float)formWidth * 0.30 * (.86 - (.86 * ((870 - System.Windows.Forms.Form.ActiveForm.Width)/870))));
+						FolderList.Width = (int)((float)formWidth * 0.30 * (.86 - (.86 * ((870 - this.Width)/870.0))));
 					}
 					intCalc = (FolderList.Left + FolderList.Width) 
                         + ((AddFolderList.Left - (FolderList.Left + FolderList.Width)) / 2) - 29;
@@ -1634,11 +1638,13 @@ namespace prism_stats
             if (pnl_bypts.Visible == true)
             {
                 this.pnl_bypts.Visible = false;
+                btn_bypts.Image.Dispose();
                 btn_bypts.Image = System.Drawing.Image.FromFile(Path.Combine(executablePath, "down_arrow.gif"));
             }
             else if(pnl_bypts.Visible == false)
             {
                 this.pnl_bypts.Visible = true;
+                btn_bypts.Image.Dispose();
                 btn_bypts.Image = System.Drawing.Image.FromFile(Path.Combine(executablePath, "up_arrow2.gif"));
             }
         }
@@ -1865,6 +1871,7 @@ namespace prism_stats
 
                 string temppath = System.AppDomain.CurrentDomain.BaseDirectory.ToString();
                 temppath = Path.Combine(temppath, "left_arrow.gif");
+                this.btn_right_options.Image.Dispose();
                 this.btn_right_options.Image = System.Drawing.Image.FromFile(temppath);
                 switch_button_arrow = true;
             }
@@ -1875,6 +1882,7 @@ namespace prism_stats
                 this.pnl_options.BringToFront();
                 string temppath = System.AppDomain.CurrentDomain.BaseDirectory.ToString();
                 temppath = Path.Combine(temppath, "right_arrow.gif");
+                this.btn_right_options.Image.Dispose();
                 this.btn_right_options.Image = System.Drawing.Image.FromFile(temppath);
                 this.switch_button_arrow = false;
             }

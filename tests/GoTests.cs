@@ -34,6 +34,33 @@ namespace prism_stats.Tests
                 "NODATA_value -9999", "2 3", "4 -9999" }, File.ReadAllLines(average));
         }
 
+        [Fact]
+        public void GoExtractsTheGridValuesUnderTheShapefilePointsInAFolderWithASpace()
+        {
+            string points = Path.Combine(FormHelper.ExeFolder, "output", "points.csv");
+            File.Delete(points);
+            string shapefile = Path.Combine(FormHelper.TempFolder(), "my points", "p.shp");
+            Directory.CreateDirectory(Path.GetDirectoryName(shapefile));
+            // A 100-byte header, then record 1: number and length in words (big-endian), a point.
+            byte[] shp = new byte[128];
+            shp[103] = 1;
+            shp[107] = 10;
+            shp[108] = 1;
+            BitConverter.GetBytes(0.5).CopyTo(shp, 112);
+            BitConverter.GetBytes(1.5).CopyTo(shp, 120);
+            File.WriteAllBytes(shapefile, shp);
+            using (Form1 form = FormHelper.Start())
+            {
+                WriteGrid(form.AddTargets("a.asc"), "a.asc", "1 2\n3 4\n");
+                form.Get<CheckedListBox>("lstvw_extract").ClickItem(0);
+                form.Get<TextBox>("txt_src_shapefile").Text = shapefile;
+                FormHelper.Wait(() => form.Get<Button>("btn_go").Enabled);
+                form.Get<Button>("btn_go").PerformClick();
+                FormHelper.Wait(() => form.Get<Label>("lbl_calc").Text == "Complete");
+            }
+            Assert.Equal(new[] { "record,x,y,a.asc", "1,0.5,1.5,1" }, File.ReadAllLines(points));
+        }
+
         // Checks the item of the tab's list, fills the box and clicks Go; returns the messages.
         static List<string> Go(string list, int item, string box, string text, Action<Form1> check)
         {

@@ -40,6 +40,11 @@ namespace prism_stats.Tests
                 File.WriteAllText(Path.Combine(folder, "g.asc"), "");
                 form.Call("FolderList_DoubleClick");
                 Assert.Equal(FormHelper.Entries(folder), form.Get<ListView>("FolderList").Items());
+
+                // Enter in an empty folder opens nothing.
+                form.Select(FormHelper.TempFolder());
+                form.Get<ListView>("FolderList").Press(Keys.Enter);
+                Assert.Empty(form.Get<ListView>("FolderList").Items());
             }
         }
 

@@ -21,6 +21,17 @@ namespace prism_stats.Tests
         }
 
         [Fact]
+        public void ResizingWidensTheListsWhenAnotherWindowIsActive()
+        {
+            using (Form1 form = FormHelper.Start())
+            {
+                Assert.Null(Form.ActiveForm);
+                form.Width = 1000;
+                Assert.Equal(300, form.Get<ListView>("AddFolderList").Width);
+            }
+        }
+
+        [Fact]
         public void ExitMenuAndExitButtonCloseTheWindow()
         {
             Form1 form = FormHelper.Start();
